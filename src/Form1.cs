@@ -291,7 +291,7 @@ namespace simpb
             }
         }
 
-        private void Search()
+        public void Search()
         {
             if (Program.DataSourceFile == "")
             {
@@ -389,6 +389,16 @@ namespace simpb
             }
             else if (e.ColumnIndex == colnName.Index || e.ColumnIndex == colnTel.Index)
             {
+                // lst is updated before the database write, so n and v below read the edited value.
+                if (e.ColumnIndex == colnName.Index)
+                {
+                    lst[e.RowIndex, 0] = e.Value + "";
+                }
+                else if (e.ColumnIndex == colnTel.Index)
+                {
+                    lst[e.RowIndex, 1] = e.Value + "";
+                }
+
                 using (SQLiteConnection dbCon = new SQLiteConnection(Program.DataSource))
                 {
                     SQLiteCommand cmd = new SQLiteCommand(dbCon);
@@ -406,16 +416,6 @@ namespace simpb
                     cmd = null;
 
                     dbCon.Close();
-                }
-
-                // lst is updated after the database write, so redraws show the edited value.
-                if (e.ColumnIndex == colnName.Index)
-                {
-                    lst[e.RowIndex, 0] = e.Value + "";
-                }
-                else if (e.ColumnIndex == colnTel.Index)
-                {
-                    lst[e.RowIndex, 1] = e.Value + "";
                 }
             }
         }
@@ -615,6 +615,7 @@ namespace simpb
                 {
                     frmImport f = new frmImport(o.FileName, frmImport.SourceType.PhoneBook);
                     f.ShowDialog();
+                    Search();
                 }
             }
             catch (Exception ex)
@@ -635,6 +636,7 @@ namespace simpb
                 {
                     frmImport f = new frmImport(o.FileName, frmImport.SourceType.Excel);
                     f.ShowDialog();
+                    Search();
                 }
             }
             catch (Exception ex)
@@ -645,14 +647,22 @@ namespace simpb
 
         void msImportFromCSV_Click(object sender, EventArgs e)
         {
-            OpenFileDialog o = new OpenFileDialog();
-            o.Title = Program.Lang.Import;
-            o.Filter = "Comma Separated Value|*.csv";
-            o.Multiselect = false;
-            if (o.ShowDialog() == DialogResult.OK)
+            try
             {
-                frmImport f = new frmImport(o.FileName, frmImport.SourceType.CSV);
-                f.ShowDialog();
+                OpenFileDialog o = new OpenFileDialog();
+                o.Title = Program.Lang.Import;
+                o.Filter = "Comma Separated Value|*.csv";
+                o.Multiselect = false;
+                if (o.ShowDialog() == DialogResult.OK)
+                {
+                    frmImport f = new frmImport(o.FileName, frmImport.SourceType.CSV);
+                    f.ShowDialog();
+                    Search();
+                }
+            }
+            catch (Exception ex)
+            {
+                Program.ShowError(ex);
             }
         }
 

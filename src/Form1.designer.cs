@@ -366,6 +366,7 @@ namespace simpb
             // 
             this.colnSelect.HeaderText = "";
             this.colnSelect.Name = "colnSelect";
+            this.colnSelect.ReadOnly = true;
             this.colnSelect.Width = 30;
             // 
             // colnName

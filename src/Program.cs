@@ -81,6 +81,7 @@ namespace simpb
                                 if (L.ToString().ToLower() == SwitchName)
                                 {
                                     langOption = L;
+                                    LangOption = (int)L;
                                 }
                             }
                         }
@@ -101,10 +102,8 @@ namespace simpb
             InitializeDataSource();
 
             Lang = new Language();
-            // A numeric /lang value seen on the command line overrides the language saved in the
-            // book, which InitializeDataSource may have just loaded into langOption; a language
-            // given by name only sets langOption before that load, so the book's saved language
-            // wins over it.
+            // A /lang value seen on the command line, by number or by name, overrides the language
+            // saved in the book, which InitializeDataSource may have just loaded into langOption.
             if (LangOption >= 0)
             {
                 langOption = (Language.LangOption)LangOption;
@@ -165,7 +164,6 @@ namespace simpb
 
                         conn.Close();
                     }
-                    return;
                 }
                 catch
                 {
@@ -173,8 +171,8 @@ namespace simpb
                 }
             }
 
-            // Disk file
-            if (File.Exists("autoload"))
+            // Disk file, when no book was given on the command line.
+            if (DataSourceFile == "" && File.Exists("autoload"))
             {
                 string DiskFile = File.ReadAllText("autoload");
                 try
@@ -444,13 +442,12 @@ namespace simpb
         /// <returns></returns>
         public static string GetStringFromHTML(string input)
         {
-            // "&amp;" is replaced first, so "&amp;lt;" decodes to "<" rather than "&lt;"; this is
-            // not the exact inverse of GetHtmlString.
-            input = input.Replace("&amp;", "&");
+            // "&amp;" is replaced last, so "&amp;lt;" decodes to "&lt;", the inverse of GetHtmlString.
             input = input.Replace("&quot;", "\"");
             input = input.Replace("&#39;", "'");
             input = input.Replace("&lt;", "<");
             input = input.Replace("&gt;", ">");
+            input = input.Replace("&amp;", "&");
 
             return input;
         }
@@ -562,9 +559,11 @@ namespace simpb
                     string r = "" + command.ExecuteScalar();
                     command = null;
 
-                    // TryParse sets Size to 0 when parsing fails, so a missing key gives 0, not
-                    // 300. The same holds in ColnTelSize, where 250 becomes 0.
-                    int.TryParse(r, out Size);
+                    // TryParse sets Size to 0 when parsing fails, so a missing key restores 300.
+                    if (!int.TryParse(r, out Size))
+                    {
+                        Size = 300;
+                    }
 
                     conn.Close();
                 }
@@ -590,7 +589,10 @@ namespace simpb
                     string r = "" + command.ExecuteScalar();
                     command = null;
 
-                    int.TryParse(r, out Size);
+                    if (!int.TryParse(r, out Size))
+                    {
+                        Size = 250;
+                    }
 
                     conn.Close();
                 }

@@ -29,10 +29,11 @@ namespace simpb
         }
 
         /// <summary>
-        /// Shows the details box with the whole exception text.
+        /// Grows the window to show the details box with the whole exception text.
         /// </summary>
         void btYes_Click(object sender, EventArgs e)
         {
+            this.ClientSize = new System.Drawing.Size(464, 327);
             txtDetails.Text = ex.ToString();
             lbDetails.Visible = true;
             txtDetails.Visible = true;

@@ -97,7 +97,7 @@ namespace simpb
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(464, 327);
+            this.ClientSize = new System.Drawing.Size(464, 115);
             this.Controls.Add(this.lbErrorMessage);
             this.Controls.Add(this.lbQuestion);
             this.Controls.Add(this.btYes);

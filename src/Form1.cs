@@ -427,8 +427,8 @@ namespace simpb
             {
                 bool o = Convert.ToBoolean(dataGridView1.Rows[e.RowIndex].Cells[colnSelect.Index].Value);
                 dataGridView1.Rows[e.RowIndex].Cells[colnSelect.Index].Value = !o;
-                // EndEdit commits the toggled value, which raises CellValuePushed and stores the
-                // flag in lst.
+                // Setting the value raises CellValuePushed, which stores the flag in lst; the column
+                // is ReadOnly, so no edit of the cell's own toggles it a second time.
                 dataGridView1.EndEdit();
                 dataGridView1.ClearSelection();
             }

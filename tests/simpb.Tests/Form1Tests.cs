@@ -14,11 +14,6 @@ namespace simpb.Tests
     {
         static readonly string[][] Three = { new[] { "Alice Smith", "555-1234", "" }, new[] { "Bob Jones", "555-9876", "" }, new[] { "Carol White", "555-2222", "" } };
 
-        static string TempFile(string extension)
-        {
-            return Path.Combine(Path.GetTempPath(), "simpb-" + Guid.NewGuid().ToString("N") + extension);
-        }
-
         [Fact]
         public void NewPhoneBookOpensEmptyWithDefaultColumnWidths()
         {

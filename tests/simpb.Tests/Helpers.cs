@@ -25,12 +25,20 @@ namespace simpb.Tests
         }
 
         /// <summary>
+        /// A new path in the temporary folder.
+        /// </summary>
+        public static string TempFile(string extension)
+        {
+            return Path.Combine(Path.GetTempPath(), "simpb-" + Guid.NewGuid().ToString("N") + extension);
+        }
+
+        /// <summary>
         /// Makes a book with the program's own tables, the given contacts [name, tel, remarks]
         /// and config pairs [key, value], and opens it as the program's data source.
         /// </summary>
         public static string NewBook(string[][] contacts, params string[][] config)
         {
-            string file = Path.Combine(Path.GetTempPath(), "simpb-" + Guid.NewGuid().ToString("N") + ".simpb");
+            string file = TempFile(".simpb");
             Program.DataSource = file;
             Program.Lang.LoadLanguage(Language.LangOption.English);
             Exec("CREATE TABLE `phonebook`(`id` INTEGER NOT NULL PRIMARY KEY AUTOINCREMENT,`name` VARCHAR(300) NULL,`tel` VARCHAR(300) NULL,`remarks` TEXT NULL);");

@@ -49,11 +49,6 @@ namespace simpb.Tests
             return total;
         }
 
-        static string TempFile(string extension)
-        {
-            return Path.Combine(Path.GetTempPath(), "simpb-" + Guid.NewGuid().ToString("N") + extension);
-        }
-
         [Theory]
         [InlineData("msExportToCSV_Click", ".csv", "msImportFromCSV_Click")]
         [InlineData("msExportToExcel_Click", ".xls", "msImportFromMicrosoftExcel_Click")]

@@ -101,11 +101,11 @@ namespace simpb.Tests
             string csv = TempFile(".csv");
             using (Form1 f = new Form1())
             {
-                using (Answer(d => { if (d.GetType().Name == "MessageBoxForm") d.Close(); else ChooseFile(d, xls); }))
+                using (Answer(d => Export(d, xls)))
                 {
                     Call(f, "msExportToExcel_Click", null, EventArgs.Empty);
                 }
-                using (Answer(d => { if (d.GetType().Name == "MessageBoxForm") d.Close(); else ChooseFile(d, csv); }))
+                using (Answer(d => Export(d, csv)))
                 {
                     Call(f, "msExportToCSV_Click", null, EventArgs.Empty);
                 }

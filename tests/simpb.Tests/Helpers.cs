@@ -151,6 +151,22 @@ namespace simpb.Tests
         }
 
         /// <summary>
+        /// Answers an export: the file dialog with the given path, then closes the message that
+        /// tells where the file was saved.
+        /// </summary>
+        public static void Export(Form dialog, string path)
+        {
+            if (dialog.GetType().Name == "MessageBoxForm")
+            {
+                dialog.Close();
+            }
+            else
+            {
+                ChooseFile(dialog, path);
+            }
+        }
+
+        /// <summary>
         /// The text of a Mono message box.
         /// </summary>
         public static string MessageText(Form box)

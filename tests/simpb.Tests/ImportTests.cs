@@ -58,7 +58,7 @@ namespace simpb.Tests
             NewBook(contacts);
             string file = TempFile(extension);
             using (Form1 f = new Form1())
-            using (Answer(d => { if (d.GetType().Name == "MessageBoxForm") d.Close(); else ChooseFile(d, file); }))
+            using (Answer(d => Export(d, file)))
             {
                 Call(f, export, null, EventArgs.Empty);
             }

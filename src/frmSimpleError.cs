@@ -33,7 +33,7 @@ namespace simpb
         /// </summary>
         void btYes_Click(object sender, EventArgs e)
         {
-            this.ClientSize = new System.Drawing.Size(464, 327);
+            this.ClientSize = new System.Drawing.Size(this.ClientSize.Width, txtDetails.Bottom + txtDetails.Left);
             txtDetails.Text = ex.ToString();
             lbDetails.Visible = true;
             txtDetails.Visible = true;

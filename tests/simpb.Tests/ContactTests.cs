@@ -82,8 +82,16 @@ namespace simpb.Tests
             using (Answer(d =>
             {
                 Assert.Equal("An Error Occur", d.Text);
+                int width = d.ClientSize.Width;
                 Get<Button>(d, "btYes").PerformClick();
-                details = Get<TextBox>(d, "txtDetails").Text;
+                TextBox txtDetails = Get<TextBox>(d, "txtDetails");
+                details = txtDetails.Text;
+                Assert.Equal(width, d.ClientSize.Width);
+                foreach (Control c in new Control[] { Get<Button>(d, "btNo"), txtDetails })
+                {
+                    Assert.InRange(c.Right, 0, d.ClientSize.Width);
+                    Assert.InRange(c.Bottom, 0, d.ClientSize.Height);
+                }
                 Get<Button>(d, "btNo").PerformClick();
             }))
             {

@@ -78,7 +78,8 @@ namespace simpb
         /// </summary>
         void ReadExcel(string fileName)
         {
-            string text = File.ReadAllText(fileName);
+            byte[] data = File.ReadAllBytes(fileName);
+            string text = new StreamReader(new MemoryStream(data)).ReadToEnd();
             if (text.TrimStart().StartsWith("<"))
             {
                 List<List<string>> rows = new List<List<string>>();
@@ -96,8 +97,7 @@ namespace simpb
             }
 
             List<List<string>> sheet = new List<List<string>>();
-            using (FileStream fs = File.OpenRead(fileName))
-            using (IExcelDataReader r = ExcelReaderFactory.CreateReader(fs))
+            using (IExcelDataReader r = ExcelReaderFactory.CreateReader(new MemoryStream(data)))
             {
                 while (r.Read())
                 {

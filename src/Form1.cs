@@ -423,7 +423,8 @@ namespace simpb
         
         void dataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex == colnSelect.Index)
+            // A click on the column header comes with RowIndex -1, which is no row.
+            if (e.ColumnIndex == colnSelect.Index && e.RowIndex >= 0)
             {
                 bool o = Convert.ToBoolean(dataGridView1.Rows[e.RowIndex].Cells[colnSelect.Index].Value);
                 dataGridView1.Rows[e.RowIndex].Cells[colnSelect.Index].Value = !o;

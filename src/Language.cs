@@ -164,10 +164,11 @@ namespace simpb
             DicRightToLeftLanguage.Add(LangOption.Hebrew, 1);
             DicRightToLeftLanguage.Add(LangOption.Urdu, 1);
             DicRightToLeftLanguage.Add(LangOption.Persian, 1);
+            DicRightToLeftLanguage.Add(LangOption.Yiddish, 1);
         }
 
         /// <summary>
-        /// True only for the four languages added in the constructor. The form can use this to
+        /// True only for the five languages added in the constructor. The form can use this to
         /// mirror its layout after a language switch.
         /// </summary>
         public bool CurrentLangIsRightToLeft

@@ -76,6 +76,8 @@ namespace simpb
                         }
                         else
                         {
+                            // The failed parse set LangOption to 0, so an unknown name overrides nothing.
+                            LangOption = -1;
                             foreach (Language.LangOption L in Enum.GetValues(typeof(Language.LangOption)))
                             {
                                 if (L.ToString().ToLower() == SwitchName)
@@ -121,7 +123,9 @@ namespace simpb
         /// <returns></returns>
         private static Assembly CurrentDomain_AssemblyResolve(object sender, ResolveEventArgs args)
         {
-            return LoadSQLDLL();
+            // Only the SQLite library is ours to give; other requests, such as satellite resource
+            // assemblies, are left to the runtime.
+            return new AssemblyName(args.Name).Name + ".dll" == FileName ? LoadSQLDLL() : null;
         }
 
         public static string SQLiteDLL = "";
@@ -177,13 +181,13 @@ namespace simpb
                 string DiskFile = File.ReadAllText("autoload");
                 try
                 {
-                    using (SQLiteConnection conn = new SQLiteConnection("Data Source=" + DiskFile))
+                    // FailIfMissing makes Open throw for a book that was deleted or moved, instead
+                    // of creating an empty file there.
+                    using (SQLiteConnection conn = new SQLiteConnection("Data Source=" + DiskFile + ";FailIfMissing=True"))
                     {
                         conn.Open();
                         conn.Close();
                     }
-                    // Opening succeeds even for a file that does not exist, since SQLite creates
-                    // it, so this only checks that the path is usable.
                     DataSource = DiskFile;
                 }
                 catch
@@ -258,10 +262,19 @@ namespace simpb
             // over 2 GB throws.
             byte[] sqlm_libb = new byte[Convert.ToInt32(sqlm_libstream.Length)];
             sqlm_libstream.Read(sqlm_libb, 0, (int)sqlm_libstream.Length);
-            using(FileStream FS = new FileStream(filepath, FileMode.Create))
+            sqlm_libstream.Dispose();
+            // A file that cannot be written, e.g. one locked by another instance, is left for
+            // SQLiteFileIsOk to reject, so the caller tries the next place.
+            try
             {
-                FS.Write(sqlm_libb, 0, sqlm_libb.Length);
-                FS.Close();
+                using(FileStream FS = new FileStream(filepath, FileMode.Create))
+                {
+                    FS.Write(sqlm_libb, 0, sqlm_libb.Length);
+                    FS.Close();
+                }
+            }
+            catch
+            {
             }
         }
 
@@ -285,6 +298,7 @@ namespace simpb
             Stream sqlm_libstream = Assembly.GetExecutingAssembly().GetManifestResourceStream("simpb." + FileName);
             byte[] sqlm_libb = new byte[Convert.ToInt32(sqlm_libstream.Length)];
             sqlm_libstream.Read(sqlm_libb, 0, (int)sqlm_libstream.Length);
+            sqlm_libstream.Dispose();
             sqlm_libstream = null;
 
             return GetByteHash(sqlm_libb);
@@ -491,7 +505,7 @@ namespace simpb
                     sda.Fill(dt);
                     sda = null;
 
-                    conn.Clone();
+                    conn.Close();
                 }
                 int X = 100;
                 int Y = 100;
@@ -524,7 +538,7 @@ namespace simpb
                     sda.Fill(dt);
                     sda = null;
 
-                    conn.Clone();
+                    conn.Close();
                 }
                 int W = 589;
                 int H = 436;
@@ -616,7 +630,7 @@ namespace simpb
                     sda.Fill(dt);
                     sda = null;
 
-                    conn.Clone();
+                    conn.Close();
                 }
                 int X = 100;
                 int Y = 100;

@@ -87,6 +87,8 @@ namespace simpb.Tests
                 Call(f, "btNone_Click", null, EventArgs.Empty);
                 Call(f, "dataGridView1_CellClick", null, new DataGridViewCellEventArgs(select, 0));
                 Call(f, "dataGridView1_CellClick", null, new DataGridViewCellEventArgs(select, 2));
+                // A click on the column's header checks nothing.
+                Call(f, "dataGridView1_CellClick", null, new DataGridViewCellEventArgs(select, -1));
                 Call(f, "btDel_Click", null, EventArgs.Empty);
                 Assert.Equal("1", Get<Label>(f, "lbTotal").Text);
             }

@@ -45,6 +45,33 @@ namespace simpb.Tests
         }
 
         [Fact]
+        public void StartsWhenTheLibraryCopyInTheTempFolderIsLocked()
+        {
+            // An older copy held open for reading, as a running older version holds it.
+            string temp = string.Format(@"{0}\{1}", Path.GetTempPath(), Program.FileName);
+            File.WriteAllText(temp, "older");
+            string dir = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = Directory.CreateDirectory(TempFile("")).FullName;
+            string fallback = string.Format(@"{0}\{1}", Environment.CurrentDirectory, Program.FileName);
+            try
+            {
+                using (new FileStream(temp, FileMode.Open, FileAccess.Read, FileShare.Read))
+                {
+                    Program.DataSource = "";
+                    Assert.Equal("Simple Phone Book 1.2.1|English", RunMain());
+                    Assert.Equal(fallback, Program.SQLiteDLL);
+                }
+            }
+            finally
+            {
+                File.Delete(temp);
+                File.Delete(fallback);
+                Directory.Delete(Environment.CurrentDirectory);
+                Environment.CurrentDirectory = dir;
+            }
+        }
+
+        [Fact]
         public void HelpListsSwitchesAndLanguagesThenExits()
         {
             Program.DataSource = "";
@@ -58,6 +85,7 @@ namespace simpb.Tests
         [InlineData(null, Language.LangOption.French)]
         [InlineData("/lang=German", Language.LangOption.German)]
         [InlineData("/lang=24", Language.LangOption.German)]
+        [InlineData("/lang=Klingon", Language.LangOption.French)]
         public void OpensBookInItsLanguageUnlessLangIsGiven(string lang, Language.LangOption expected)
         {
             string book = NewBook(new[] { new[] { "Alice", "555", "" } }, new[] { "Language", "French" });
@@ -84,6 +112,13 @@ namespace simpb.Tests
                 Call(typeof(Program), "InitializeDataSource");
                 Assert.Equal(Path.GetFileName(book), Program.DataSourceFile);
                 Assert.Equal(Language.LangOption.German, Get<Language.LangOption>(typeof(Program), "langOption"));
+
+                // A book deleted since is dropped with the autoload file, and not made again.
+                File.Delete(book);
+                Program.DataSource = "";
+                Call(typeof(Program), "InitializeDataSource");
+                Assert.Equal("", Program.DataSourceFile);
+                Assert.False(File.Exists("autoload") || File.Exists(book));
             }
             finally
             {

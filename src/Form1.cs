@@ -167,7 +167,7 @@ namespace simpb
             // Called first, so text direction is set before the control texts are replaced.
             Program.TransformTheProgramUIToRightToLeft(this.Controls);
 
-            this.Text = Program.Lang.SimplePhoneBook + " 1.2.1";
+            this.Text = Program.Lang.SimplePhoneBook + " " + Program.Version;
             msFile.Text = Program.Lang.File;
             msNewPhoneBook.Text = Program.Lang.CreateNewPhoneBook;
             msOpenPhoneBook.Text = Program.Lang.OpenNewPhoneBook;
@@ -204,7 +204,7 @@ namespace simpb
             if (Program.DataSourceFile == "")
             {
                 dataGridView1.Visible = false;
-                this.Text = Program.Lang.SimplePhoneBook + " 1.2.1";
+                this.Text = Program.Lang.SimplePhoneBook + " " + Program.Version;
                 msPhoneBook.Enabled = false;
                 msExport.Enabled = false;
                 msImport.Enabled = false;
@@ -216,7 +216,7 @@ namespace simpb
                 msExport.Enabled = true;
                 msImport.Enabled = true;
                 dataGridView1.Visible = true;
-                this.Text = Program.Lang.SimplePhoneBook + " 1.2.1 (" + Program.DataSourceFile + ")";
+                this.Text = Program.Lang.SimplePhoneBook + " " + Program.Version + " (" + Program.DataSourceFile + ")";
                 msPhoneBook.Enabled = true;
             }
             // Only applied with a book open; otherwise the designer's centered start position

@@ -257,19 +257,19 @@ namespace simpb
         /// <param name="filepath"></param>
         private static void CreateSQLiteAssemblyToDisk(string filepath)
         {
-            Stream sqlm_libstream = Assembly.GetExecutingAssembly().GetManifestResourceStream("simpb." + FileName);
+            Stream libraryStream = Assembly.GetExecutingAssembly().GetManifestResourceStream("simpb." + FileName);
             // The resource is read in one Read call; the length is converted to int, so a resource
             // over 2 GB throws.
-            byte[] sqlm_libb = new byte[Convert.ToInt32(sqlm_libstream.Length)];
-            sqlm_libstream.Read(sqlm_libb, 0, (int)sqlm_libstream.Length);
-            sqlm_libstream.Dispose();
+            byte[] libraryBytes = new byte[Convert.ToInt32(libraryStream.Length)];
+            libraryStream.Read(libraryBytes, 0, (int)libraryStream.Length);
+            libraryStream.Dispose();
             // A file that cannot be written, e.g. one locked by another instance, is left for
             // SQLiteFileIsOk to reject, so the caller tries the next place.
             try
             {
                 using(FileStream FS = new FileStream(filepath, FileMode.Create))
                 {
-                    FS.Write(sqlm_libb, 0, sqlm_libb.Length);
+                    FS.Write(libraryBytes, 0, libraryBytes.Length);
                     FS.Close();
                 }
             }
@@ -295,13 +295,13 @@ namespace simpb
         /// <returns></returns>
         private static string GetEmbedSQLiteDLLHash()
         {
-            Stream sqlm_libstream = Assembly.GetExecutingAssembly().GetManifestResourceStream("simpb." + FileName);
-            byte[] sqlm_libb = new byte[Convert.ToInt32(sqlm_libstream.Length)];
-            sqlm_libstream.Read(sqlm_libb, 0, (int)sqlm_libstream.Length);
-            sqlm_libstream.Dispose();
-            sqlm_libstream = null;
+            Stream libraryStream = Assembly.GetExecutingAssembly().GetManifestResourceStream("simpb." + FileName);
+            byte[] libraryBytes = new byte[Convert.ToInt32(libraryStream.Length)];
+            libraryStream.Read(libraryBytes, 0, (int)libraryStream.Length);
+            libraryStream.Dispose();
+            libraryStream = null;
 
-            return GetByteHash(sqlm_libb);
+            return GetByteHash(libraryBytes);
         }
 
         /// <summary>

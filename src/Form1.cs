@@ -42,8 +42,8 @@ namespace simpb
                 msAutoload.Checked = true;
             }
 
-            // Registered before the first Search, which is the first SQLite use here. Every failed
-            // resolve in the domain gets Program.LoadSQLDLL(), whatever assembly was asked for.
+            // Registered before the first Search, which is the first SQLite use here. Program's
+            // handler answers, so only a request for the SQLite library gets Program.LoadSQLDLL().
             AppDomain.CurrentDomain.AssemblyResolve += CurrentDomain_AssemblyResolve;
             dataGridView1.CellValueNeeded += dataGridView1_CellValueNeeded;
             dataGridView1.CellValuePushed += dataGridView1_CellValuePushed;
@@ -107,7 +107,7 @@ namespace simpb
 
         System.Reflection.Assembly CurrentDomain_AssemblyResolve(object sender, ResolveEventArgs args)
         {
-            return Program.LoadSQLDLL();
+            return Program.CurrentDomain_AssemblyResolve(sender, args);
         }
 
         /// <summary>

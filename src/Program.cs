@@ -121,7 +121,7 @@ namespace simpb
         /// <param name="sender"></param>
         /// <param name="args"></param>
         /// <returns></returns>
-        private static Assembly CurrentDomain_AssemblyResolve(object sender, ResolveEventArgs args)
+        public static Assembly CurrentDomain_AssemblyResolve(object sender, ResolveEventArgs args)
         {
             // Only the SQLite library is ours to give; other requests, such as satellite resource
             // assemblies, are left to the runtime.

@@ -72,6 +72,17 @@ namespace simpb.Tests
         }
 
         [Fact]
+        public void OnlyTheSQLiteLibraryIsResolvedFromItsCopy()
+        {
+            Call(typeof(Program), "InitializeSQLiteAssembly");
+            NewBook(new string[0][]);
+            using (new Form1())
+            {
+                Assert.Throws<FileNotFoundException>(() => System.Reflection.Assembly.Load("simpb.NoSuchAssembly"));
+            }
+        }
+
+        [Fact]
         public void HelpListsSwitchesAndLanguagesThenExits()
         {
             Program.DataSource = "";
